@@ -1,0 +1,43 @@
+using UnityEngine;
+
+public class GameContext : MonoBehaviour {
+	
+	public static GameContext gameContext;
+	public PlayShare[] prefabs;
+
+	
+	void Awake(){
+		PreviewLabs.PlayerPrefs.DeleteAll ();
+        // -1 equals SleepTimeout.NeverSleep.
+        Screen.sleepTimeout = -1; 
+		// A second copy destroys itself before setup, so managers are created once; the prefs wipe
+		// above still runs for every copy.
+		if(gameContext){
+			Object.Destroy(gameObject);
+			return;	
+		}
+		
+		gameContext = this;
+        GameManager.SetPackage("com.racing.extreme.speed.fast.mick");
+        GameInterface gamei = new GameInterfaceImp();
+        gamei.SetInterface(gamei);
+
+
+        if ( CarManager.Instance == null )
+			new CarManager (gameContext.prefabs.Length);
+		if ( PlayerManager.Instance == null )
+			new PlayerManager ();
+		if ( SetManager.Instance == null )
+			new SetManager();
+		if ( MapManager.Instance == null )
+			new MapManager();
+		if ( GameMgr.Instance == null )
+			new GameMgr();
+		if ( ResManager.Instance == null )
+			new ResManager(); 
+		Time.timeScale = 1f;	
+	}
+
+
+
+}
