@@ -7,17 +7,17 @@ public class GameContext : MonoBehaviour {
 
 	
 	void Awake(){
-		PreviewLabs.PlayerPrefs.DeleteAll ();
         // -1 equals SleepTimeout.NeverSleep.
         Screen.sleepTimeout = -1; 
 		// A second copy destroys itself before setup, so managers are created once; the prefs wipe
-		// above still runs for every copy.
+		// below is part of that setup and runs once too.
 		if(gameContext){
 			Object.Destroy(gameObject);
 			return;	
 		}
 		
 		gameContext = this;
+		PreviewLabs.PlayerPrefs.DeleteAll ();
         GameManager.SetPackage("com.racing.extreme.speed.fast.mick");
         GameInterface gamei = new GameInterfaceImp();
         gamei.SetInterface(gamei);

@@ -14,9 +14,11 @@ public class GameContextTest {
 		Assert.Equal("com.racing.extreme.speed.fast.mick", GameManager.package);
 		Assert.IsType<GameInterfaceImp>(GameInterface.Instance);
 
+		File.WriteAllText(prefs, "");
 		GameContext second = new GameContext();
 		second.SendMessage("Awake");
 		Assert.False(second.gameObject);
+		Assert.True(File.Exists(prefs));
 		Assert.Equal(3, CarManager.Instance.count);
 	}
 }
