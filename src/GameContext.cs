@@ -7,8 +7,7 @@ public class GameContext : MonoBehaviour {
 
 	
 	void Awake(){
-        // -1 equals SleepTimeout.NeverSleep.
-        Screen.sleepTimeout = -1; 
+        Screen.sleepTimeout = SleepTimeout.NeverSleep; 
 		// A second copy destroys itself before setup, so managers are created once; the prefs wipe
 		// below is part of that setup and runs once too.
 		if(gameContext){
